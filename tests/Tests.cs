@@ -1,3 +1,5 @@
+using System.Reflection;
+using PELTELOR.ElreVia.Core.Components;
 using PELTELOR.ElreVia.Core.Messages;
 using PELTELOR.ElreVia.ProfinetIO.GsdmlDB;
 using PELTELOR.ElreVia.ProfinetIO.IRTPlanning;
@@ -14,6 +16,7 @@ namespace PELTELOR.ElreVia.ProfinetIO.Tests
 			Assert.Same(category, IRTMessageCategory.Instance);
 			Assert.Equal("PROFINET IRT Planning", category.Text);
 			Assert.Null(category.Icon);
+			Assert.Equal("991245d0-90dd-4147-bf53-4e41a5827018", typeof(IRTMessageCategory).GetCustomAttribute<TypeGuidAttribute>().Guid.ToString());
 		}
 
 		[Fact]
